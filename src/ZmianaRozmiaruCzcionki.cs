@@ -16,7 +16,9 @@ namespace ZadanieTextBoxRolkaMyszy
 			if (Keyboard.IsKeyDown(Key.LeftCtrl))
 			{
 				e.Handled = true;
-				AssociatedObject.FontSize *= e.Delta > 0 ? 1.1 : 0.9;
+				double rozmiar = AssociatedObject.FontSize * (e.Delta > 0 ? 1.1 : 0.9);
+				if (Control.FontSizeProperty.IsValidValue(rozmiar))
+					AssociatedObject.FontSize = rozmiar;
 			}
 		}
 	}
